@@ -1,0 +1,17 @@
+using System.Windows;
+using System.Windows.Controls;
+using Telerik.Windows.Controls;
+
+namespace WpfApplication1
+{
+    public partial class Window1 : Window
+    {
+        public object lastClickedItem = null;
+
+        public Window1()
+        {
+            // Loads the XAML; treeView1 stays null until this runs.
+            InitializeComponent();
+        }
+    }
+}
