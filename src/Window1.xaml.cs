@@ -12,6 +12,7 @@ namespace WpfApplication1
         {
             // Loads the XAML; treeView1 stays null until this runs.
             InitializeComponent();
+            treeView1.ItemsSource = new Families();
         }
     }
 }
