@@ -6,7 +6,7 @@ namespace WpfApplication1
     /// <summary>
     /// Contains the members of a family
     /// </summary>
-    public class Family
+    public class Family : INotifyPropertyChanged
     {
         public Family(string name)
         {
