@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 using Telerik.Windows.Controls;
 
 namespace WpfApplication1
@@ -13,6 +14,11 @@ namespace WpfApplication1
             // Loads the XAML; treeView1 stays null until this runs.
             InitializeComponent();
             treeView1.ItemsSource = new Families();
+        }
+
+        private void treeView1_PreviewMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        {
+            lastClickedItem = ((FrameworkElement)e.OriginalSource).DataContext;
         }
     }
 }
